@@ -94,8 +94,9 @@ namespace BuilderIdea
             }
 
             // This raises SelectedIndexChanged and builds the grid, so it must come after
-            // selectedObjProps is filled.
-            ObjectsList.SelectedIndex = 0;
+            // selectedObjProps is filled. A file with no objects leaves the list empty.
+            if (ObjectsList.Items.Count > 0)
+                ObjectsList.SelectedIndex = 0;
             sr.Close();
         }
 
@@ -222,7 +223,8 @@ namespace BuilderIdea
                     FileCloseBtn.Enabled = true;
                     FileOpenBtn.Enabled = false;
                     ObjectsList.Enabled = true;
-                    GetInfoFromStream(new StreamReader(d.FileName));
+                    using (StreamReader sr = new StreamReader(d.FileName))
+                        GetInfoFromStream(sr);
                 }
             }
             else
@@ -277,7 +279,7 @@ namespace BuilderIdea
                 // The trailing ';' leaves an empty last part, which is skipped.
                 if (prop != string.Empty)
                 {
-                    mainDgv.Rows.Add(prop.Split('='));
+                    mainDgv.Rows.Add(prop.Split(new[] { '=' }, 2));
                 }
             }
             foreach (var item in mainDgv.Columns)

@@ -43,10 +43,10 @@ namespace BuilderIdea.Tests
         }
 
         // What O P E N does once its dialog returns a file.
-        static void OpenSample(Form1 form)
+        static void OpenSample(Form1 form, string content = SampleFile)
         {
             string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".fo");
-            File.WriteAllText(path, SampleFile);
+            File.WriteAllText(path, content);
             Call(form, "AnimateMyForm");
             Find<Button>(form, "FileCloseBtn").Enabled = true;
             Find<Button>(form, "FileOpenBtn").Enabled = false;
@@ -91,6 +91,15 @@ namespace BuilderIdea.Tests
                 Assert.Equal(new[] { new[] { "Text", "OK" }, new[] { "Width", "75" } }, GridRows(form));
                 DataGridView grid = Find<DataGridView>(form, "mainDgv");
                 Assert.All(grid.Columns.Cast<DataGridViewColumn>(), column => Assert.True(column.ReadOnly));
+            }
+
+            // A file with no objects line opens with an empty list.
+            using (Form1 form = StartForm())
+            {
+                OpenSample(form, "FORM\nEmpty\nprops1\nText=OK");
+
+                Assert.Empty(Find<ComboBox>(form, "ObjectsList").Items);
+                Assert.Equal(" >> ON WORK [ Empty ]", Find<Label>(form, "FormName").Text);
             }
         }
 
