@@ -103,7 +103,7 @@ namespace BuilderIdea
             this.FileCloseBtn.TabIndex = 3;
             this.FileCloseBtn.Text = "C L O S E";
             this.FileCloseBtn.UseVisualStyleBackColor = true;
-            this.FileCloseBtn.Click += new System.EventHandler(this.button4_Click);
+            this.FileCloseBtn.Click += new System.EventHandler(this.FileCloseBtn_Click);
             // 
             // FileSaveBtn
             // 

@@ -233,7 +233,7 @@ namespace BuilderIdea
             }
         }
 
-        private void button4_Click(object sender, EventArgs e)
+        private void FileCloseBtn_Click(object sender, EventArgs e)
         {
             FileOpenBtn.Enabled = true;
             isFileOpen = false;
